@@ -15,7 +15,7 @@ public class EnumTests
     [InlineData(typeof(DoxHistoryEventType), "_ Print Export _ Display _ _ _ Email")]
     public void MembersKeepTheirStoredValues(Type type, string names)
     {
-        var values = Enumerable.Range(0, Enum.GetValues(type).Cast<int>().Max() + 1);
+        var values = Enumerable.Range(0, Enum.GetValuesAsUnderlyingType(type).Cast<int>().Max() + 1);
         Assert.Equal(names, string.Join(" ", values.Select(i => Enum.GetName(type, i) ?? "_")));
     }
 
